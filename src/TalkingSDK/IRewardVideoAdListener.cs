@@ -10,7 +10,7 @@ namespace TalkingSDK
         void onRewardAdFailedToShow(int errorCode);
         void onRewardAdClosed();
         /// <summary>
-        /// Carries the reward as a string; the shown code fixes no format for rewardInfo.
+        /// Carries the reward as a string; no format is fixed for rewardInfo.
         /// </summary>
         void onRewarded(string rewardInfo);
     }
